@@ -15,7 +15,7 @@ public class PluginManager : MonoBehaviour {
 		AndroidJavaObject currentActivity = unityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
 
 		AndroidJavaClass AdManager = new AndroidJavaClass("br.com.calsanex.admobmanager.AdManager");
-		// Passes the inspector-set adId; empty if never assigned.
+		if (string.IsNullOrEmpty(adId)) adId = PublishManager.getAdId();
 		AdManager.CallStatic("startAd", currentActivity, adId);
 	}
 }

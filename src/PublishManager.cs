@@ -7,8 +7,7 @@ public class PublishManager : UnityEngine.Object {
 
 	public static bool showAds()
 	{
-		// Always false, ignoring adId and any configuration.
-		return false;
+		return !string.IsNullOrEmpty(adId);
 	}
 
 	public static string getMoreGamesLink(){
